@@ -76,5 +76,7 @@ namespace LanlaBex
 
         internal Microsoft.Office.Tools.Ribbon.RibbonTab tab1;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup TaskGroup;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton SendAttachmentBtn;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton SendPurchaseInvoiceBtn;
     }
 }
