@@ -182,15 +182,14 @@ namespace LanlaBex
                                 count++;
                             }
                         }
-
-                        // The progress dialog stays open after any failure so the messages can be
-                        // read. bError is never cleared, so once one file fails the dialog stays
-                        // open for the rest of the run.
-                        if (!bError)
-                        {
-                            dlg.Close();
-                        }
                     }
+                }
+
+                // The progress dialog stays open after any failure so the messages can be
+                // read. Close disposes it, so it is closed only once every mail is done.
+                if (!bError)
+                {
+                    dlg.Close();
                 }
 
                 // Completion is attempted whatever the upload results were. Both branches return,

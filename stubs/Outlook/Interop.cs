@@ -50,9 +50,9 @@ namespace Microsoft.Office.Interop.Outlook
         {
             this.folder = folder;
             string bodyFile = Path.Combine(folder, "body.txt");
-            // Outlook hands out bodies with Windows line breaks.
+            // Outlook hands out bodies with the platform's line breaks.
             if (File.Exists(bodyFile))
-                Body = File.ReadAllText(bodyFile).Replace("\r\n", "\n").Replace("\n", "\r\n");
+                Body = File.ReadAllText(bodyFile).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
             Attachments = new List<Attachment>();
             foreach (string file in Directory.GetFiles(folder))
                 if (Path.GetFileName(file) != "body.txt")
