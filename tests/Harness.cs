@@ -96,12 +96,14 @@ namespace LanlaBex.Tests
                 for (int i = 0; i < list.Items.Count; i++)
                     list.SetSelected(i, mails.Contains(list.Items[i].ToString()));
                 bool pending = false;
+                HashSet<Form> seen = new HashSet<Form>();
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (sender, e) =>
                 {
                     Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
                     if (top == null || pending)
                         return;
+                    seen.Add(top);
                     FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     if (text != null)
                     {
@@ -124,10 +126,10 @@ namespace LanlaBex.Tests
                 timer.Start();
                 try { Find<Button>(window, button).PerformClick(); }
                 finally { timer.Dispose(); }
+                // Disposes the closed dialogs now: Mono's GDI+ is gone when they are finalized at exit.
+                foreach (Form form in seen.Where(f => !f.Visible))
+                    form.Dispose();
             });
-            // Finalizes the add-in's forms now: Mono's GDI+ is gone when they are finalized at exit.
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
             return messages;
         }
 
