@@ -33,6 +33,7 @@ namespace LanlaBex.Tests
                 OnUi(window => window.Dispose());
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
+                Directory.Delete(Root, true);
             };
             Mail("a-job-1001", "Hello,\nClient Reference No:- 1001\nRegards", "report.txt", "photo.jpg");
             Mail("b-more-photos", "More photos for the same job.", "site-plan.txt");
