@@ -83,11 +83,7 @@ namespace MelbenixServiceStandIn
             if (Find("categories/category", categoryID) == null)
                 return new object[] { false, "message", "Unknown document category " + categoryID + "." };
             string name = Path.GetFileName(filename);
-            File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "jobs", jobID.ToString())).FullName, name), image);
-            XmlElement document = data.CreateElement("document");
-            document.SetAttribute("file", name);
-            document.SetAttribute("category", categoryID.ToString());
-            job.AppendChild(document);
+            AddDocument(job, "jobs", name, image).SetAttribute("category", categoryID.ToString());
             if (fixedPrice > 0)
                 job.SetAttribute("fixedprice", fixedPrice.ToString(CultureInfo.InvariantCulture));
             Save();
@@ -145,12 +141,19 @@ namespace MelbenixServiceStandIn
             if (invoice == null)
                 return new object[] { false, "message", "Unknown purchase invoice " + purchaseInvoiceID + "." };
             string name = Path.GetFileName(filename);
-            File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(Path.Combine(folder, "invoices", purchaseInvoiceID.ToString())).FullName, name), image);
-            XmlElement document = data.CreateElement("document");
-            document.SetAttribute("file", name);
-            invoice.AppendChild(document);
+            AddDocument(invoice, "invoices", name, image);
             Save();
             return new object[] { true, "message", string.Format("File {0} stored under purchase invoice {1}.", name, purchaseInvoiceID) };
+        }
+
+        /// <summary>Stores the file in the owner's folder (kind/id) and records it under the owner.</summary>
+        XmlElement AddDocument(XmlElement owner, string kind, string name, byte[] image)
+        {
+            string ownerFolder = Directory.CreateDirectory(Path.Combine(folder, kind, owner.GetAttribute("id"))).FullName;
+            File.WriteAllBytes(Path.Combine(ownerFolder, name), image);
+            XmlElement document = data.CreateElement("document");
+            document.SetAttribute("file", name);
+            return (XmlElement)owner.AppendChild(document);
         }
 
         bool Invoiced(string primaryID, string itemTypeID)
