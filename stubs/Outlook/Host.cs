@@ -38,7 +38,7 @@ namespace Microsoft.Office.Tools.Outlook
             mailList.SelectedIndexChanged += (sender, e) =>
             {
                 explorer.Selection.Clear();
-                explorer.Selection.AddRange(mailList.SelectedItems.Cast<OutlookModel.MailItem>());
+                explorer.Selection.AddRange(mailList.SelectedItems.Cast<object>());
             };
             Controls.Add(mailList);
 

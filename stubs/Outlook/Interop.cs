@@ -1,6 +1,6 @@
 // Stand-in for Outlook and the VSTO runtime: the Outlook object model that the add-in reads,
 // backed by a mailbox folder (each sub-folder one mail: body.txt its body, every other file an
-// attachment).
+// attachment; a sub-folder holding meeting.txt is a meeting request instead).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Outlook
         public Application(string mailboxFolder)
         {
             foreach (string folder in Directory.GetDirectories(mailboxFolder))
-                explorer.Mails.Add(new MailItem(folder));
+                explorer.Mails.Add(File.Exists(Path.Combine(folder, "meeting.txt")) ? (object)new MeetingItem(folder) : new MailItem(folder));
             explorer.Mails.Sort((a, b) => string.CompareOrdinal(a.ToString(), b.ToString()));
         }
 
@@ -31,11 +31,11 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class Explorer
     {
-        /// <summary>Every mail of the mailbox; the host lists them.</summary>
-        public List<MailItem> Mails { get; } = new List<MailItem>();
+        /// <summary>Every item of the mailbox; the host lists them.</summary>
+        public List<object> Mails { get; } = new List<object>();
 
-        /// <summary>The mails selected in the host's list.</summary>
-        public List<MailItem> Selection { get; } = new List<MailItem>();
+        /// <summary>The items selected in the host's list.</summary>
+        public List<object> Selection { get; } = new List<object>();
     }
 
     public class Inspector
@@ -64,6 +64,21 @@ namespace Microsoft.Office.Interop.Outlook
         public string Body { get; private set; }
 
         public List<Attachment> Attachments { get; private set; }
+
+        public override string ToString()
+        {
+            return Path.GetFileName(folder);
+        }
+    }
+
+    public class MeetingItem
+    {
+        readonly string folder;
+
+        public MeetingItem(string folder)
+        {
+            this.folder = folder;
+        }
 
         public override string ToString()
         {
