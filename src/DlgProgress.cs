@@ -30,7 +30,7 @@ namespace LanlaBex
 
         public void SetMessage(string message)
         {
-            MessageEdit.AppendText(String.Format("- {0}\n", message));            
+            MessageEdit.AppendText(String.Format("- {0}{1}", message, Environment.NewLine));            
         }
     }
 }

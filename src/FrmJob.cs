@@ -23,7 +23,7 @@ namespace LanlaBex
                 
                 XmlNode lookupNode;
                 string errorMsg;
-                // If the lookup returns false, the combo is still bound, to an empty list.
+                // If the lookup returns false, errorMsg is shown and the combo is bound to an empty list.
                 if (service.GetLookup("", "", "WebService_List_DocumentCategory", out lookupNode,out errorMsg))
                 {
                     foreach (XmlNode child in lookupNode.ChildNodes)
@@ -33,7 +33,7 @@ namespace LanlaBex
 
                         DocumentCategory item = new DocumentCategory();
                         // A missing DocumentCategoryID, or text that is not a number, throws here.
-                        // The empty catch then leaves the combo unbound, and the form still opens.
+                        // The catch then shows the error, leaves the combo unbound, and the form still opens.
                         item.CategoryID = Convert.ToInt32(categoryId.InnerText);
                         item.Category = categoryDesc.InnerText;
 
@@ -41,6 +41,10 @@ namespace LanlaBex
                     }
 
                    
+                }
+                else
+                {
+                    MessageBox.Show(errorMsg);
                 }
 
 
@@ -51,8 +55,9 @@ namespace LanlaBex
                 // picked.
                 this.CategoryCmb.SelectedIndex = -1;
             }            
-            catch (Exception)
+            catch (Exception ex)
             {               
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -145,6 +150,8 @@ namespace LanlaBex
 
             if (this.JobIDEdit.Text == "")
                 ValidationMsg += "- Job ID can not be blank.\n";
+            else if (!int.TryParse(this.JobIDEdit.Text, out int jobID))
+                ValidationMsg += "- Job ID must be a number.\n";
 
             if (this.CategoryCmb.SelectedIndex == -1)
                 ValidationMsg += "- Category can not be blank.\n";

@@ -44,14 +44,19 @@ namespace LanlaBex
                         supplierList.Add(item);
                     }
                 }
+                else
+                {
+                    MessageBox.Show(errorMsg);
+                }
 
                 this.SupplierCmb.DataSource = this.supplierList;
                 this.SupplierCmb.ValueMember = "CompanyID";
                 this.SupplierCmb.DisplayMember = "CompanyName";
                 this.SupplierCmb.SelectedIndex = -1;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -32,7 +32,7 @@ namespace LanlaBex
         byte[] GetBinaryFile(string fileName)
         {
             int num;
-            FileStream stream;
+            FileStream stream = null;
             MemoryStream stream2;
             byte[] buffer;
             if (File.Exists(fileName))
@@ -50,6 +50,8 @@ namespace LanlaBex
                 }
                 catch (System.Exception)
                 {
+                    if (stream != null)
+                        stream.Close();
                     // An empty array here still gets uploaded by the callers as a zero-byte
                     // document.
                     buffer = new byte[0];
@@ -74,7 +76,7 @@ namespace LanlaBex
             DlgProgress dlg = new DlgProgress();
             Explorer explorer = Globals.ThisAddIn.Application.ActiveExplorer();
 
-            foreach (MailItem mailItem in explorer.Selection)
+            foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
             {
                 OlObjectClass o1 = mailItem.Class;
                 // Only items whose class name is OLMAIL contribute attachments or a job reference.
@@ -84,9 +86,8 @@ namespace LanlaBex
                     {
                         string body = mailItem.Body;
                         int indexOf = body.IndexOf(SEARCH_JOB_PATTERN);
-                        // The check is "> 0", so a body that starts with the marker, or has no
-                        // marker, leaves the job ID unset in the form.
-                        if (indexOf > 0)
+                        // A body with no marker leaves the job ID unset in the form.
+                        if (indexOf >= 0)
                         {
                             // If the reference sits on the last line with no trailing newline,
                             // nothing is set.
@@ -117,7 +118,7 @@ namespace LanlaBex
                 // A single service proxy is reused for every upload and for the completion call.
                 MelbenixService.MelbenixService melbenixService = new MelbenixService.MelbenixService();
 
-                foreach (MailItem mailItem in explorer.Selection)
+                foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
                 {
                     OlObjectClass o1 = mailItem.Class;
                     if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
@@ -229,7 +230,7 @@ namespace LanlaBex
             FrmPurchaseInvoice frmPurchaseInvoice = new FrmPurchaseInvoice();
             Explorer explorer = Globals.ThisAddIn.Application.ActiveExplorer();
 
-            foreach (MailItem mailItem in explorer.Selection)
+            foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
             {
                 OlObjectClass o1 = mailItem.Class;
                 if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
@@ -271,7 +272,7 @@ namespace LanlaBex
                 // returned fPurchID.
                 if (melbenixService.CreatePurchaseInvoice("", "", frmPurchaseInvoice.getInvoiceNo(), frmPurchaseInvoice.getSupplierID(), frmPurchaseInvoice.getInvoiceDate(), frmPurchaseInvoice.getTotal(), xmlDocument1, out fPurchID, out errorMessage))
                 {
-                    foreach (MailItem mailItem in explorer.Selection)
+                    foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
                     {
                         OlObjectClass o1 = mailItem.Class;
                         if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)

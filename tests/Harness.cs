@@ -41,6 +41,7 @@ namespace LanlaBex.Tests
             File.WriteAllBytes(Path.Combine(Root, "mailbox", "c-job-1003-big", "big.bin"), new byte[5 * 1024 * 1024]);
             Mail("d-job-1002", "Please close.\nClient Reference No:- 1002\n", "closing.txt");
             Mail("e-invoice", "Invoice attached.", "INV-100.txt");
+            Mail("f-meeting", "Site meeting on Friday.", "meeting.txt");
             new Server(8731, DataFolder).Start();
             Thread ui = new Thread(() =>
             {

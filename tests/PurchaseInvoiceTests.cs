@@ -44,7 +44,7 @@ namespace LanlaBex.Tests
         [Fact]
         public void CreatesTheInvoiceWithItsCostItemsAndUploadsTheAttachment()
         {
-            var messages = Harness.Click("SendPurchaseInvoiceBtn", InvoiceMail,
+            var messages = Harness.Click("SendPurchaseInvoiceBtn", new[] { "e-invoice", "f-meeting" },
                 form => { Fill(form, 502, "BE-77"); Press(form, "CostItemBtn"); Press(form, "SendBtn"); },
                 dialog => { Tick(dialog, 9101, 1); Tick(dialog, 9102, 1); Press(dialog, "AcceptBtn"); });
 

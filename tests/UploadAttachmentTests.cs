@@ -33,7 +33,7 @@ namespace LanlaBex.Tests
         [Fact]
         public void UploadsTheTickedAttachmentsOfTheSelectedMailsToTheJob()
         {
-            var messages = Harness.Click("SendAttachmentBtn", new[] { "a-job-1001", "b-more-photos" }, Send("Photo"));
+            var messages = Harness.Click("SendAttachmentBtn", new[] { "a-job-1001", "b-more-photos", "f-meeting" }, Send("Photo"));
 
             Assert.Empty(messages);
             Assert.Null(Harness.ProgressLeftOpen());
@@ -54,12 +54,15 @@ namespace LanlaBex.Tests
         }
 
         [Fact]
-        public void SendRefusesABlankJobIdAndCategoryInOneMessage()
+        public void SendRefusesABlankJobIdAndCategoryInOneMessageAndAJobIdThatIsNotANumber()
         {
             var messages = Harness.Click("SendAttachmentBtn", new[] { "b-more-photos" },
                 form => Harness.Find<Button>(form, "SendBtn").PerformClick(), Cancel);
+            var notANumber = Harness.Click("SendAttachmentBtn", new[] { "b-more-photos" },
+                Send("Photo", form => Harness.Find<TextBox>(form, "JobIDEdit").Text = "1002 A"), Cancel);
 
             Assert.Equal(new[] { "- Job ID can not be blank.\n- Category can not be blank.\n" }, messages);
+            Assert.Equal(new[] { "- Job ID must be a number.\n" }, notANumber);
         }
 
         [Fact]
