@@ -31,22 +31,22 @@ namespace LanlaBex
         /// </summary>
         byte[] GetBinaryFile(string fileName)
         {
-            int num;
+            int readByte;
             FileStream stream = null;
-            MemoryStream stream2;
+            MemoryStream memoryStream;
             byte[] buffer;
             if (File.Exists(fileName))
             {
                 try
                 {
                     stream = File.OpenRead(fileName);
-                    stream2 = new MemoryStream();
-                    while ((num = stream.ReadByte()) != -1)
+                    memoryStream = new MemoryStream();
+                    while ((readByte = stream.ReadByte()) != -1)
                     {
-                        stream2.WriteByte((byte)num);
+                        memoryStream.WriteByte((byte)readByte);
                     }
                     stream.Close();
-                    buffer = stream2.ToArray();
+                    buffer = memoryStream.ToArray();
                 }
                 catch (System.Exception)
                 {
@@ -78,9 +78,8 @@ namespace LanlaBex
 
             foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
             {
-                OlObjectClass o1 = mailItem.Class;
                 // Only items whose class name is OLMAIL contribute attachments or a job reference.
-                if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
+                if (mailItem.Class.ToString().ToUpper().CompareTo("OLMAIL") == 0)
                 {
                     if (mailItem.Body != null)
                     {
@@ -98,8 +97,8 @@ namespace LanlaBex
                                 // the line break. For example, if the marker is found at index 5,
                                 // its 22 characters end at index 27; a newline at index 31 gives
                                 // the 4-character value from 27 to 30.
-                                string str2 = body.Substring(indexOf + SEARCH_JOB_PATTERN.Length, index - (indexOf + SEARCH_JOB_PATTERN.Length));
-                                frmJob.SetJobID(str2);
+                                string jobReference = body.Substring(indexOf + SEARCH_JOB_PATTERN.Length, index - (indexOf + SEARCH_JOB_PATTERN.Length));
+                                frmJob.SetJobID(jobReference);
                             }
                         }
                     }
@@ -120,8 +119,7 @@ namespace LanlaBex
 
                 foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
                 {
-                    OlObjectClass o1 = mailItem.Class;
-                    if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
+                    if (mailItem.Class.ToString().ToUpper().CompareTo("OLMAIL") == 0)
                     {
                         // Attachments are matched by file name only. Same-named attachments in
                         // different selected messages are all uploaded if that name is ticked.
@@ -232,8 +230,7 @@ namespace LanlaBex
 
             foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
             {
-                OlObjectClass o1 = mailItem.Class;
-                if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
+                if (mailItem.Class.ToString().ToUpper().CompareTo("OLMAIL") == 0)
                 {
                     foreach (Attachment objAtt in mailItem.Attachments)
                     {
@@ -246,22 +243,22 @@ namespace LanlaBex
             {
                 MelbenixService.MelbenixService melbenixService = new MelbenixService.MelbenixService();
                 string errorMessage;
-                int fPurchID = 0;
+                int purchaseInvoiceID = 0;
 
                 // Builds a document shaped as costs/item/(primaryid, itemtypeid), one item per
                 // cost row. With no cost rows it is an empty costs element.
-                XmlDocument xmlDocument1 = new XmlDocument();
-                xmlDocument1.AppendChild(xmlDocument1.CreateXmlDeclaration("1.0", "utf-8", null));
-                XmlElement costs = xmlDocument1.CreateElement("costs");
-                xmlDocument1.AppendChild(costs);
+                XmlDocument costsDocument = new XmlDocument();
+                costsDocument.AppendChild(costsDocument.CreateXmlDeclaration("1.0", "utf-8", null));
+                XmlElement costs = costsDocument.CreateElement("costs");
+                costsDocument.AppendChild(costs);
                 foreach (CostItem ci in frmPurchaseInvoice.costItems)
                 {
-                    XmlElement item = xmlDocument1.CreateElement("item");
+                    XmlElement item = costsDocument.CreateElement("item");
                     costs.AppendChild(item);
 
-                    System.Xml.XmlElement primaryid = xmlDocument1.CreateElement("primaryid");
+                    XmlElement primaryid = costsDocument.CreateElement("primaryid");
                     primaryid.InnerText = string.Format("{0}", ci.PrimaryID);
-                    System.Xml.XmlElement itemtypeid = xmlDocument1.CreateElement("itemtypeid");
+                    XmlElement itemtypeid = costsDocument.CreateElement("itemtypeid");
                     itemtypeid.InnerText = string.Format("{0}", ci.ItemTypeID);
 
                     item.AppendChild(primaryid);
@@ -269,13 +266,12 @@ namespace LanlaBex
                 }
 
                 // Attachments are uploaded only if the invoice was created, because they need the
-                // returned fPurchID.
-                if (melbenixService.CreatePurchaseInvoice("", "", frmPurchaseInvoice.getInvoiceNo(), frmPurchaseInvoice.getSupplierID(), frmPurchaseInvoice.getInvoiceDate(), frmPurchaseInvoice.getTotal(), xmlDocument1, out fPurchID, out errorMessage))
+                // returned purchaseInvoiceID.
+                if (melbenixService.CreatePurchaseInvoice("", "", frmPurchaseInvoice.getInvoiceNo(), frmPurchaseInvoice.getSupplierID(), frmPurchaseInvoice.getInvoiceDate(), frmPurchaseInvoice.getTotal(), costsDocument, out purchaseInvoiceID, out errorMessage))
                 {
                     foreach (MailItem mailItem in explorer.Selection.OfType<MailItem>())
                     {
-                        OlObjectClass o1 = mailItem.Class;
-                        if (o1.ToString().ToUpper().CompareTo("OLMAIL") == 0)
+                        if (mailItem.Class.ToString().ToUpper().CompareTo("OLMAIL") == 0)
                         {
                             List<string> docs = frmPurchaseInvoice.GetSelectedDocument();
                             foreach (Attachment objAtt in mailItem.Attachments)
@@ -307,7 +303,7 @@ namespace LanlaBex
 
                                         // A failed upload does not stop the loop; each failure
                                         // gets its own message box.
-                                        if (!melbenixService.UploadPurchaseInvoiceDocument("", "", fPurchID, objAtt.FileName, content, out errorMessage))
+                                        if (!melbenixService.UploadPurchaseInvoiceDocument("", "", purchaseInvoiceID, objAtt.FileName, content, out errorMessage))
                                         {
                                             System.Windows.Forms.MessageBox.Show(string.Format("File {0} upload failed. {1}", objAtt.FileName, errorMessage));
                                             bError = true;
