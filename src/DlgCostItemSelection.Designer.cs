@@ -183,7 +183,7 @@ namespace LanlaBex
             this.CheckAllCB.TabIndex = 11;
             this.CheckAllCB.Text = "Check All";
             this.CheckAllCB.UseVisualStyleBackColor = true;
-            this.CheckAllCB.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.CheckAllCB.CheckedChanged += new System.EventHandler(this.CheckAllCB_CheckedChanged);
             // 
             // DlgCostItemSelection
             // 

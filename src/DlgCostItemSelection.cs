@@ -31,7 +31,7 @@ namespace LanlaBex
                     {
                         XmlNode purchaseOrderID = child.SelectSingleNode("purchaseorderid");
                         XmlNode purchaseOrderNo = child.SelectSingleNode("purchaseorderno");
-                        XmlNode primaryID = child.SelectSingleNode("primaryid  ");
+                        XmlNode primaryID = child.SelectSingleNode("primaryid");
                         XmlNode itemTypeID = child.SelectSingleNode("itemtypeid");
                         XmlNode jobID = child.SelectSingleNode("jobid");
                         XmlNode serviceType = child.SelectSingleNode("servicetype");
@@ -158,7 +158,7 @@ namespace LanlaBex
         /// Sets Selected on every listed row. Refresh is needed because CostItem raises no change
         /// events, so the check boxes would not repaint otherwise.
         /// </summary>
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void CheckAllCB_CheckedChanged(object sender, EventArgs e)
         {
             foreach (CostItem item in costItems)
             {
