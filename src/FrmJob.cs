@@ -150,7 +150,7 @@ namespace LanlaBex
 
             if (this.JobIDEdit.Text == "")
                 ValidationMsg += "- Job ID can not be blank.\n";
-            else if (!int.TryParse(this.JobIDEdit.Text, out int jobID))
+            else if (!int.TryParse(this.JobIDEdit.Text, out _))
                 ValidationMsg += "- Job ID must be a number.\n";
 
             if (this.CategoryCmb.SelectedIndex == -1)
